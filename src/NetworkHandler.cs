@@ -8,6 +8,7 @@ public class NetworkHandler : NetworkManager
     public override void OnServerDisconnect(NetworkConnectionToClient conn)
     {
         FindObjectOfType<UILobby>().OnDisconnected(conn);
+        connectionToPlayer[conn.connectionId] = conn.identity.gameObject;
         // The lobby is notified before the base handler runs, while the connection and its player
         // object still exist.
         base.OnServerDisconnect(conn);
